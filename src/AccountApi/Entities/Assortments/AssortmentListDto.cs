@@ -1,0 +1,17 @@
+using CaldaNor.Sdk.Attributes;
+using System.Runtime.Serialization;
+
+namespace CaldaNor.Sdk.AccountApi.v1.Assortments
+{
+    public class AssortmentListDto : BaseEntityListDto
+    {
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string AccountId { get; set; }
+
+        [DataMember]
+        public bool Deleted { get; set; }
+    }
+}

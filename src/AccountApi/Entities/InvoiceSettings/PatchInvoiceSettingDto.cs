@@ -1,0 +1,14 @@
+using CaldaNor.Sdk.Attributes;
+using System.Runtime.Serialization;
+
+namespace CaldaNor.Sdk.AccountApi.v1.InvoiceSettings
+{
+    public class PatchInvoiceSettingDto
+    {
+        [DataMember]
+        public string AssortmentId { get; set; }
+
+        [DataMember]
+        public string InvoicedBy { get; set; }
+    }
+}

@@ -1,0 +1,28 @@
+using Newtonsoft.Json;
+
+namespace CaldaNor.Sdk.ProviderApi.v1.ProviderEmails
+{
+    public class ProviderEmailListDto : BaseEntityListDto
+    {
+        /// <summary>
+        /// Id of the provider.
+        /// </summary>
+        [JsonProperty]
+        public System.Guid ProviderId { get; set; }
+        /// <summary>
+        /// For what contract is the the email
+        /// </summary>
+        [JsonProperty]
+        public string AccountReference { get; set; }
+        /// <summary>
+        /// Email address
+        /// </summary>
+        [JsonProperty]
+        public string EmailAddress { get; set; }
+        /// <summary>
+        /// Exclude email for in company orders
+        /// </summary>
+        [JsonProperty]
+        public bool ExcludeIncompanyOrders { get; set; }
+    }
+}

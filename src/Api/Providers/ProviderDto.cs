@@ -1,0 +1,75 @@
+using System;
+using System.Collections.Generic;
+using CaldaNor.Sdk.ProviderApi.v1.Holdings;
+using CaldaNor.Sdk.ProviderApi.v1.ProviderCostTypes;
+using CaldaNor.Sdk.ProviderApi.v1.ProviderFees;
+using CaldaNor.Sdk.ProviderApi.v1.ProviderOleTypes;
+using Newtonsoft.Json;
+
+namespace CaldaNor.Sdk.ProviderApi.v1.Providers
+{
+    public class ProviderDto : BaseEntityDto
+    {
+        [JsonProperty]
+        public string Name { get; set; }
+
+        [JsonProperty]
+        public string WebsiteUrl { get; set; }
+
+        [JsonProperty]
+        public string TermsAndConditionsUrl { get; set; }
+
+        [JsonProperty]
+        public string LogoUrl { get; set; }
+
+        [JsonProperty]
+        public string ImportSchedule { get; set; }
+
+        [JsonProperty]
+        public string ImportContactName { get; set; }
+
+        [JsonProperty]
+        public string ImportUrl { get; set; }
+
+        [JsonProperty]
+        public string Introduction { get; set; }
+
+        [JsonProperty]
+        public string DebtorNumber { get; set; }
+
+        [JsonProperty]
+        public bool CanViewAssortmentInPorfolio { get; set; }
+
+        [JsonProperty]
+        public bool IsVatExempt { get; set; }
+
+        [JsonProperty]
+        public bool Deleted { get; set; }
+
+        [JsonProperty]
+        public Guid? HoldingId { get; set; }
+
+        [JsonProperty]
+        public string FeedType { get; set; }
+
+        [JsonProperty]
+        public IEnumerable<ProviderCostTypeDto> ProviderCostTypes { get; set; }
+
+        [JsonProperty]
+        public IEnumerable<ProviderOleTypeDto> ProviderOleTypes { get; set; }
+
+        [JsonIgnore]
+        public bool HideProviderFees { get; set; }
+
+        public bool ShouldSerializeProviderFees()
+        {
+            return !HideProviderFees;
+        }
+
+        [JsonProperty]
+        public IEnumerable<ProviderFeeDto> ProviderFees { get; set; }
+
+        [JsonProperty]
+        public GeneralInfoDto GeneralInfo { get; set; }
+    }
+}

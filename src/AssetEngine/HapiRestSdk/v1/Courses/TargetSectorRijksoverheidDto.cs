@@ -1,0 +1,15 @@
+using Newtonsoft.Json;
+using System;
+
+namespace CaldaNor.Sdk.ProviderApi.v1.Courses
+{
+    [Serializable]
+    public class TargetSectorRijksoverheidDto
+    {
+        [JsonProperty]
+        public string Value { get; set; }
+
+        [JsonProperty]
+        public string DisplayValue { get; set; }
+    }
+}

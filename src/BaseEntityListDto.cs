@@ -1,0 +1,9 @@
+using System;
+
+namespace CaldaNor.Sdk
+{
+    [Serializable]
+    public class BaseEntityListDto : BaseEntityDto
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace CaldaNor.Sdk.AccountApi.v1.AssortedProducts
+{
+    public class AssortedProductListDto : BaseEntityListDto
+    {
+        [DataMember] public string ProductReference { get; set; }
+        [DataMember] public Guid? AccountId { get; set; }
+        [DataMember] public Guid? AssortmentId { get; set; }
+        [DataMember] public bool Deleted { get; set; }
+        [DataMember] public bool IsAutomatic { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace CaldaNor.Sdk.AccountApi.v1.AssortedProducts
+{
+    [DataContract(IsReference = false)]
+    public class PostAssortedProductDto : BaseEntityDto
+    {
+        [DataMember] public string ProductReference { get; set; }
+        [DataMember] public string ProviderReference { get; set; }
+        [DataMember] public Guid? AccountId { get; set; }
+        [DataMember] public Guid? AssortmentId { get; set; }
+    }
+}

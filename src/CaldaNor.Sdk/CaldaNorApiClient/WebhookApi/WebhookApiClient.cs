@@ -1,0 +1,109 @@
+using System;
+using System.Net.Http;
+using System.Net.Http.Json;
+using System.Threading.Tasks;
+using CaldaNor.Sdk.Collections;
+using CaldaNor.Sdk.CaldaNorApiClient.Models;
+using CaldaNor.Sdk.FulfillmentApi.v1.FulfillmentAttempts;
+using CaldaNor.Sdk.WebhookApi.v1.Webhooks;
+using CaldaNor.Sdk.WebhookApi.v1.WebhookSubscriptions;
+using Microsoft.Extensions.Logging;
+using CaldaNor.Sdk.TokenManager;
+
+namespace CaldaNor.Sdk.CaldaNorApiClient.WebhookApi
+{
+    public class WebhookApiClient : CaldaNorApiBaseClient, IWebhookApiClient
+    {
+        private readonly CaldaNorWebhookApiConfiguration _apiConfiguration;
+
+        public WebhookApiClient(ILogger<WebhookApiClient> logger, CaldaNorWebhookApiConfiguration configuration, IHttpClientFactory httpClientFactory, TokenManager.TokenManager tokenManager = null)
+            : base(logger, configuration, httpClientFactory, tokenManager)
+        {
+            this._apiConfiguration = configuration;
+        }
+
+        public async Task<ApiResponse<CollectionDto<WebhookListDto>>> GetWebhookListAsync(int? offset, int? limit, string filter, string orderBy)
+        {
+            try
+            {
+                Uri uri = new Uri($"{_apiConfiguration.ApiVersionEndpoint}/webhooks?offset={offset}&limit={limit}&filter={filter}&orderBy={orderBy}");
+
+                var result = await GetJsonFromUriAsync<CollectionDto<WebhookListDto>>(uri);
+
+                return result;
+            }
+            catch (Exception httpRequestException)
+            {
+                HandleException(httpRequestException);
+
+                return new ApiResponse<CollectionDto<WebhookListDto>>
+                {
+                    Exception = httpRequestException
+                };
+            }
+        }
+
+        public async Task<ApiResponse<CollectionDto<WebhookSubscriptionListDto>>> GetWebhookSubscriptionListAsync(int? offset, int? limit, string filter, string orderBy)
+        {
+            try
+            {
+                Uri uri = new Uri($"{_apiConfiguration.ApiVersionEndpoint}/webhook-subscriptions?offset={offset}&limit={limit}&filter={filter}&orderBy={orderBy}");
+
+                var result = await GetJsonFromUriAsync<CollectionDto<WebhookSubscriptionListDto>>(uri);
+
+                return result;
+            }
+            catch (Exception httpRequestException)
+            {
+                HandleException(httpRequestException);
+
+                return new ApiResponse<CollectionDto<WebhookSubscriptionListDto>>
+                {
+                    Exception = httpRequestException
+                };
+            }
+        }
+
+        public async Task<ApiResponse<WebhookSubscriptionDto>> PostWebhookSubscriptionAsync(PostWebhookSubscriptionDto webhookSubscriptionDto)
+        {
+            try
+            {
+                Uri uri = new Uri($"{_apiConfiguration.ApiVersionEndpoint}/webhook-subscriptions");
+
+                var result = await PostFromUriAsync<WebhookSubscriptionDto>(uri, webhookSubscriptionDto);
+
+                return result;
+            }
+            catch (Exception httpRequestException)
+            {
+                HandleException(httpRequestException);
+
+                return new ApiResponse<WebhookSubscriptionDto>
+                {
+                    Exception = httpRequestException
+                };
+            }
+        }
+
+        public async Task<ApiResponse<string>> DeleteWebhookSubscriptionAsync(Guid webhookSubscriptionId)
+        {
+            try
+            {
+                Uri uri = new Uri($"{_apiConfiguration.ApiVersionEndpoint}/webhook-subscriptions/{webhookSubscriptionId}");
+
+                var result = await DeleteFromUriAsync<string>(uri);
+
+                return result;
+            }
+            catch (Exception httpRequestException)
+            {
+                HandleException(httpRequestException);
+
+                return new ApiResponse<string>
+                {
+                    Exception = httpRequestException
+                };
+            }
+        }
+    }
+}

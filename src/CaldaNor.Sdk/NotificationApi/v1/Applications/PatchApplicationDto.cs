@@ -1,0 +1,12 @@
+using Newtonsoft.Json;
+
+namespace CaldaNor.Sdk.NotificationApi.v1.Applications;
+
+public class PatchApplicationDto
+{
+    [JsonProperty]
+    public string Name { get; set; } = default!;
+
+    [JsonProperty]
+    public string? Description { get; set; }
+}

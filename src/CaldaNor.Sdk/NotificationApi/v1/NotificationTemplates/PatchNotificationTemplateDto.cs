@@ -1,0 +1,9 @@
+using Newtonsoft.Json;
+
+namespace CaldaNor.Sdk.NotificationApi.v1.NotificationTemplates;
+
+public class PatchNotificationTemplateDto
+{
+    [JsonProperty]
+    public string Name { get; set; } = default!;
+}

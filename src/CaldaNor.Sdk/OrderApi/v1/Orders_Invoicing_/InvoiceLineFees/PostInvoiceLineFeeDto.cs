@@ -1,0 +1,16 @@
+using Newtonsoft.Json;
+
+
+namespace CaldaNor.Sdk.OrderApi.v1.Orders.InvoiceLineFees;
+
+public class PostInvoiceLineFeeDto : BaseEntityDto
+{
+    [JsonProperty]
+    public Guid InvoiceLineId { get; set; } = default!;
+
+    [JsonProperty]
+    public decimal FeeAmountWithoutVat { get; set; } = default!;
+
+    [JsonProperty]
+    public decimal FeePercentage { get; set; } = default!;
+}

@@ -1,0 +1,12 @@
+namespace CaldaNor.Sdk.CaldaNorApiClient.Models
+{
+    public class CaldaNorDevOpsApiConfiguration : CaldaNorApiConfiguration
+    {
+        public override string ApiEndpoint => "devops";
+
+        public CaldaNorDevOpsApiConfiguration(string apiHost, string authenticationEndpoint, string? apiVersion = null, int? defaultTimeout = null)
+            : base(apiHost, authenticationEndpoint, apiVersion, defaultTimeout)
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace CaldaNor.Sdk.CaldaNorApiClient.Models
+{
+    public class CaldaNorEmailAdapterApiConfiguration : CaldaNorApiConfiguration
+    {
+        public override string ApiEndpoint => "email-adapter";
+
+        public CaldaNorEmailAdapterApiConfiguration(string apiHost, string authenticationEndpoint, string? apiVersion = null, int? defaultTimeout = null)
+            : base(apiHost, authenticationEndpoint, apiVersion, defaultTimeout)
+        {
+
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace CaldaNor.Sdk.CaldaNorApiClient.Models
+{
+    public class CaldaNorFulfillmentApiConfiguration : CaldaNorApiConfiguration
+    {
+        public override string ApiEndpoint => "fulfillment";
+
+        public CaldaNorFulfillmentApiConfiguration(string apiHost, string authenticationEndpoint, 
+            string? apiVersion = null, int? defaultTimeout = null)
+            : base(apiHost, authenticationEndpoint, apiVersion, defaultTimeout)
+        {
+
+        }
+    }
+}

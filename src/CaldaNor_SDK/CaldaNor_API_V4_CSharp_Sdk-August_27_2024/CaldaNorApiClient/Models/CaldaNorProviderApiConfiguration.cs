@@ -1,0 +1,13 @@
+namespace CaldaNor.Sdk.CaldaNorApiClient.Models
+{
+    public class CaldaNorProviderApiConfiguration : CaldaNorApiConfiguration
+    {
+        public override string ApiEndpoint => "provider";
+
+        public CaldaNorProviderApiConfiguration(string apiHost, string authenticationEndpoint,
+            string? apiVersion = null, int? defaultTimeout = null)
+            : base(apiHost, authenticationEndpoint, apiVersion, defaultTimeout)
+        {
+        }
+    }
+}

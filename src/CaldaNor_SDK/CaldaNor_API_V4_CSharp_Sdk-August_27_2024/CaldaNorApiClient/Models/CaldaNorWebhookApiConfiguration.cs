@@ -1,0 +1,13 @@
+namespace CaldaNor.Sdk.CaldaNorApiClient.Models
+{
+    public class CaldaNorWebhookApiConfiguration : CaldaNorApiConfiguration
+    {
+        public override string ApiEndpoint => "webhook";
+
+         public CaldaNorWebhookApiConfiguration(string apiHost, string authenticationEndpoint, 
+            string? apiVersion = null, int? defaultTimeout = null)
+            : base(apiHost, authenticationEndpoint, apiVersion, defaultTimeout)
+        {
+        }
+    }
+}

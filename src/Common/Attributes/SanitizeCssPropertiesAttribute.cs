@@ -1,0 +1,8 @@
+using System;
+
+namespace CaldaNor.Sdk.Attributes
+{
+    public class SanitizeCssPropertiesAttribute : Attribute
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using Newtonsoft.Json;
+
+namespace CaldaNor.Sdk.OrderApi.v1.OrderLineAccountFees
+{
+    public class PatchOrderLineAccountFeeDto
+    {
+        [JsonProperty]
+        public string FeeStatus { get; set; }
+    }
+}

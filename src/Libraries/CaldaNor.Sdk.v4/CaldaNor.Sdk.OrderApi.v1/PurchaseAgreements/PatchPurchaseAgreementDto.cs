@@ -1,0 +1,7 @@
+namespace CaldaNor.Sdk.OrderApi.v1.PurchaseAgreements
+{
+	public class PatchPurchaseAgreementDto
+	{
+
+	}
+}

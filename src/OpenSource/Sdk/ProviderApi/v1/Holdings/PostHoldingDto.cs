@@ -1,0 +1,11 @@
+using Newtonsoft.Json;
+using System.ComponentModel.DataAnnotations;
+
+namespace CaldaNor.Sdk.ProviderApi.v1.Holdings
+{
+    public class PostHoldingDto : BaseEntityDto
+    {
+        [JsonProperty]
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,15 @@
+using Newtonsoft.Json;
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace CaldaNor.Sdk.ProviderApi.v1.PortfolioProducts
+{
+    [Serializable]
+    public class PortfolioProductListDto : BaseEntityListDto
+    {
+        [JsonProperty]
+        public Guid PortfolioId { get; set; }
+        [JsonProperty]
+        public string ProductReference { get; set; }
+    }
+}

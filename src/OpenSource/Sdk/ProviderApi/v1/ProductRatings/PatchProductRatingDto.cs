@@ -1,0 +1,10 @@
+using Newtonsoft.Json;
+
+namespace CaldaNor.Sdk.ProviderApi.v1.ProductRatings
+{
+    public class PatchProductRatingDto
+    {
+        [JsonProperty]
+        public int Rating { get; set; }
+    }
+}

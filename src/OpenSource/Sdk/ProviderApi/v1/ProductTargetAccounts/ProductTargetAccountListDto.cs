@@ -1,0 +1,19 @@
+using Newtonsoft.Json;
+using System.ComponentModel.DataAnnotations;
+
+namespace CaldaNor.Sdk.ProviderApi.v1.ProductTargetAccounts
+{
+    public class ProductTargetAccountListDto : BaseEntityListDto
+    {
+        [JsonProperty]
+        public string ProductReference { get; set; }
+
+        [JsonProperty]
+        public string AccountReference { get; set; }
+
+        [JsonProperty]
+        public string DateCreated { get; set; }
+        [JsonProperty]
+        public string DateModified { get; set; }
+    }
+}

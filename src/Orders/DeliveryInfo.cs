@@ -1,0 +1,5 @@
+namespace CaldaNor.Sdk.OrderApi.v1.Orders;
+
+public class DeliveryInfoDto : PersonDto
+{
+}

@@ -1,0 +1,6 @@
+namespace CaldaNor.Sdk.OrderApi.v1.Orders.OrderInvoices
+{
+    public class PatchOrderInvoiceDto
+    {
+    }
+}

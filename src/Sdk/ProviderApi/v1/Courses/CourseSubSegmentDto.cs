@@ -1,0 +1,18 @@
+using System;
+using Newtonsoft.Json;
+
+namespace CaldaNor.Sdk.ProviderApi.v1.Courses
+{
+    [Serializable]
+    public class CourseSubSegmentDto
+    {
+        [JsonProperty]
+        public Guid Id { get; set; }
+
+        [JsonProperty]
+        public string Value { get; set; }
+
+        [JsonProperty]
+        public string DisplayValue { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+using Newtonsoft.Json;
+using System;
+
+namespace CaldaNor.Sdk.FulfillmentApi.v1.EducationalFulfillmentEvents
+{
+    public class EducationalFulfillmentEventListDto : BaseEntityListDto
+    {
+        [JsonProperty]
+        public Guid EducationalFulfillmentId { get; set; }
+
+        [JsonProperty]
+        public string EventReference { get; set; }
+
+        [JsonProperty]
+        public string EventExternalId { get; set; }
+
+        [JsonProperty]
+        public bool Attendance { get; set; }
+    }
+}

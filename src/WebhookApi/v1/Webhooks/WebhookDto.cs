@@ -1,0 +1,19 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+
+namespace CaldaNor.Sdk.WebhookApi.v1.Webhooks
+{
+    [DataContract(IsReference = false)]
+    public class WebhookDto : BaseEntityDto
+    {
+        [DataMember(Order = 2)]
+        public string Resource { get; set; }
+
+        [DataMember(Order = 3)]
+        public string Action { get; set; }
+
+        [DataMember(Order = 4)]
+        public string Description { get; set; }
+    }
+}

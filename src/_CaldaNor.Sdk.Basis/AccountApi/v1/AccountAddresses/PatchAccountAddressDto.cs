@@ -1,0 +1,18 @@
+using System.Runtime.Serialization;
+using Newtonsoft.Json;
+
+namespace CaldaNor.Sdk.AccountApi.v1.AccountAddresses
+{
+    [DataContract(IsReference = false)]
+    public class PatchAccountAddressDto
+    {
+        [DataMember()]
+        public string? AccountId { get; set; }
+
+        [DataMember()]
+        public string? AddressTypeCode { get; set; }
+
+        [DataMember]
+        public Addresses.PatchAddressDto? Address { get; set; }
+    }
+}

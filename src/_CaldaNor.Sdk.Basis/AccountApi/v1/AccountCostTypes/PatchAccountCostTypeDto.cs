@@ -1,0 +1,20 @@
+using Newtonsoft.Json;
+
+namespace CaldaNor.Sdk.AccountApi.v1.AccountCostTypes
+{
+    public class PatchAccountCostTypeDto
+    {
+        [JsonProperty()]
+        public string? AccountId { get; set; }
+
+
+        [JsonProperty()]
+        public string? CostType { get; set; }
+
+        [JsonProperty()]
+        public string? CostTypeDisplayValue { get; set; }
+
+        [JsonProperty()]
+        public bool IsSubjectToFee { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+using Newtonsoft.Json;
+
+namespace CaldaNor.Sdk.AccountApi.v1.AccountFeeExclusions
+{
+    public class AccountFeeExclusionDto : BaseEntityDto
+    {
+        [JsonProperty()]
+        public Guid AccountId { get; set; }
+
+        [JsonProperty()]
+        public string? ProviderReference { get; set; }
+    }
+}
