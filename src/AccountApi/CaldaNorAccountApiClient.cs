@@ -1,7 +1,6 @@
 using CaldaNor.Sdk.Collections;
 using CaldaNor.Sdk.CaldaNorApiClient.Extensions;
 using CaldaNor.Sdk.CaldaNorApiClient.Models;
-using CaldaNor.Sdk.Extensions;
 using CaldaNor.Sdk.TokenManager;
 using Microsoft.AspNetCore.WebUtilities;
 using Microsoft.Extensions.DependencyInjection;

@@ -4,7 +4,6 @@ using System.Net.Http.Json;
 using System.Threading.Tasks;
 using CaldaNor.Sdk.Collections;
 using CaldaNor.Sdk.CaldaNorApiClient.Models;
-using CaldaNor.Sdk.FulfillmentApi.v1.FulfillmentAttempts;
 using CaldaNor.Sdk.WebhookApi.v1.Webhooks;
 using CaldaNor.Sdk.WebhookApi.v1.WebhookSubscriptions;
 using Microsoft.Extensions.Logging;
