@@ -144,7 +144,7 @@ public class CaldaNorApiBaseClient : ICaldaNorApiBaseClient
             _httpClient.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
         if(_configuration?.DefaultTimeout is not null)
-            _httpClient.Timeout = TimeSpan.FromSeconds(_configuration.DefaultTimeout);
+            _httpClient.Timeout = TimeSpan.FromMilliseconds(_configuration.DefaultTimeout);
     }
 
     // Gets token using credentials passed in through the SetClientCredentials(ClientCredentials clientCredentials) function
@@ -215,7 +215,7 @@ public class CaldaNorApiBaseClient : ICaldaNorApiBaseClient
                 {
                     if (!string.IsNullOrWhiteSpace(raw))
                     {
-                        var apiResponse = JsonConvert.DeserializeObject<ApiResponse>(raw);
+                        var apiResponse = JsonConvert.DeserializeObject<ApiResponse<object>>(raw);
                         result.Message = apiResponse.Message;
                     }
                 }
