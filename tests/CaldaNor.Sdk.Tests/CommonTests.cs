@@ -165,15 +165,3 @@ public class CommonTests : IClassFixture<StandIn>
         Assert.Equal(HttpStatusCode.NotFound, (await client.GetJsonFromUriAsync<JObject>(uri)).StatusCode);
     }
 }
-
-/// <summary>Runs a test's own step on each request before passing it on.</summary>
-public sealed class InspectingHandler(Func<HttpRequestMessage, Task> inspect) : DelegatingHandler
-{
-    public InspectingHandler(Action<HttpRequestMessage> inspect) : this(request => { inspect(request); return Task.CompletedTask; }) { }
-
-    protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
-    {
-        await inspect(request).WaitAsync(cancellationToken);
-        return await base.SendAsync(request, cancellationToken);
-    }
-}

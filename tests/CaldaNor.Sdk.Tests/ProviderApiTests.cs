@@ -72,7 +72,7 @@ public class ProviderApiTests : IClassFixture<StandIn>
         var tag = Guid.NewGuid().ToString();
         foreach (var number in Enumerable.Range(1, 7))
             await CreateCourse(new PostCourseDto { Name = $"course {number}", ShortName = tag });
-        var client = _standIn.Client<IProviderApiClient>(_standIn.Register(handler: () => new SmallPagesHandler()));
+        var client = _standIn.Client<IProviderApiClient>(_standIn.Register(handler: InspectingHandler.SmallPages));
 
         var fivePagedByTwo = await client.GetCoursesAsync(5, $"shortName eq '{tag}'", "name");
         var firstPageOnly = await client.GetCoursesAsync(null, $"shortName eq '{tag}'", "name");
@@ -155,7 +155,7 @@ public class ProviderApiTests : IClassFixture<StandIn>
         var tag = Guid.NewGuid().ToString();
         foreach (var number in Enumerable.Range(1, 5))
             await StandIn.Seed(_client, "provider/v1/segments", new PostSegmentDto { Name = $"segment {number}", Description = tag });
-        var client = _standIn.Client<IProviderApiClient>(_standIn.Register(handler: () => new SmallPagesHandler()));
+        var client = _standIn.Client<IProviderApiClient>(_standIn.Register(handler: InspectingHandler.SmallPages));
 
         var segments = await client.GetSegmentsAsync(3, 1, $"description eq '{tag}'", "name");
 

@@ -64,13 +64,21 @@ public sealed class StandIn : WebApplicationFactory<Program>
     }
 }
 
-/// <summary>Lets the stand-in answer in pages of at most two items, as the platform may.</summary>
-public sealed class SmallPagesHandler : DelegatingHandler
+/// <summary>Runs a test's own step on each request before passing it on.</summary>
+public sealed class InspectingHandler(Func<HttpRequestMessage, Task> inspect) : DelegatingHandler
 {
-    protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
+    public InspectingHandler(Action<HttpRequestMessage> inspect) : this(request => { inspect(request); return Task.CompletedTask; }) { }
+
+    /// <summary>Lets the stand-in answer in pages of at most two items, as the platform may.</summary>
+    public static DelegatingHandler SmallPages() => new InspectingHandler(request =>
     {
         if (request.Method == HttpMethod.Get)
             request.RequestUri = CaldaNorApiClient.Extensions.UriExtensions.AddReplaceOrRemoveQueryArgument(request.RequestUri, "maxItemCount", "2");
-        return base.SendAsync(request, cancellationToken);
+    });
+
+    protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
+    {
+        await inspect(request).WaitAsync(cancellationToken);
+        return await base.SendAsync(request, cancellationToken);
     }
 }
