@@ -22,7 +22,7 @@ namespace CaldaNor.Sdk.CaldaNorApiClient.FulfillmentApi
         {
             try
             {
-                Uri uri = new Uri($"{this.ApiConfiguration.ApiVersionEndpoint}/educational-careers?offset={offset}&limit={limit}&filter={filter}&orderBy={orderBy}");
+                Uri uri = new Uri($"{this.ApiConfiguration.ApiVersionEndpoint}/educational-careers?offset={offset}&limit={limit}&filter={Uri.EscapeDataString(filter ?? string.Empty)}&orderBy={Uri.EscapeDataString(orderBy ?? string.Empty)}");
                 return await this.GetJsonFromUriAsync<CollectionDto<EducationalCareerListDto>>(uri);
             }
             catch(Exception e)
@@ -39,7 +39,7 @@ namespace CaldaNor.Sdk.CaldaNorApiClient.FulfillmentApi
         {
             try
             {
-                Uri uri = new Uri($"{this.ApiConfiguration.ApiVersionEndpoint}/educational-fulfillments?offset={offset}&limit={limit}&filter={filter}&orderBy={orderBy}");
+                Uri uri = new Uri($"{this.ApiConfiguration.ApiVersionEndpoint}/educational-fulfillments?offset={offset}&limit={limit}&filter={Uri.EscapeDataString(filter ?? string.Empty)}&orderBy={Uri.EscapeDataString(orderBy ?? string.Empty)}");
                 return await this.GetJsonFromUriAsync<CollectionDto<EducationalFulfillmentListDto>>(uri);
             }
             catch(Exception e)

@@ -16,7 +16,7 @@ public class FulfillmentApiTests : IClassFixture<StandIn>
     [Fact]
     public async Task F1_GetEducationalCareerListAsync_reads_educational_careers()
     {
-        var account = Guid.NewGuid().ToString();
+        var account = $"Smith & Sons {Guid.NewGuid()}";
         await StandIn.Seed(_client, "fulfillment/v1/educational-careers", new EducationalCareerListDto { AccountReference = account, PrincipalId = "principal-1" });
 
         var careers = await _client.GetEducationalCareerListAsync(null, null, $"accountReference eq '{account}'", null);
@@ -27,7 +27,7 @@ public class FulfillmentApiTests : IClassFixture<StandIn>
     [Fact]
     public async Task F2_educational_fulfillments_are_listed_and_fetched()
     {
-        var product = Guid.NewGuid().ToString();
+        var product = $"R&D #{Guid.NewGuid()}";
         var fulfillment = await StandIn.Seed(_client, "fulfillment/v1/educational-fulfillments",
             new EducationalFulfillmentDto { ProductReference = product, ProductName = "Excel basis", PermanentEducationPoints = 4, StartDate = "2026-01-05", DateCompleted = "2026-03-01" });
 

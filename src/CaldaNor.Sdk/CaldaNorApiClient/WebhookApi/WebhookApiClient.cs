@@ -25,7 +25,7 @@ namespace CaldaNor.Sdk.CaldaNorApiClient.WebhookApi
         {
             try
             {
-                Uri uri = new Uri($"{_apiConfiguration.ApiVersionEndpoint}/webhooks?offset={offset}&limit={limit}&filter={filter}&orderBy={orderBy}");
+                Uri uri = new Uri($"{_apiConfiguration.ApiVersionEndpoint}/webhooks?offset={offset}&limit={limit}&filter={Uri.EscapeDataString(filter ?? string.Empty)}&orderBy={Uri.EscapeDataString(orderBy ?? string.Empty)}");
 
                 var result = await GetJsonFromUriAsync<CollectionDto<WebhookListDto>>(uri);
 
@@ -46,7 +46,7 @@ namespace CaldaNor.Sdk.CaldaNorApiClient.WebhookApi
         {
             try
             {
-                Uri uri = new Uri($"{_apiConfiguration.ApiVersionEndpoint}/webhook-subscriptions?offset={offset}&limit={limit}&filter={filter}&orderBy={orderBy}");
+                Uri uri = new Uri($"{_apiConfiguration.ApiVersionEndpoint}/webhook-subscriptions?offset={offset}&limit={limit}&filter={Uri.EscapeDataString(filter ?? string.Empty)}&orderBy={Uri.EscapeDataString(orderBy ?? string.Empty)}");
 
                 var result = await GetJsonFromUriAsync<CollectionDto<WebhookSubscriptionListDto>>(uri);
 
