@@ -173,10 +173,10 @@ public class CaldaNorApiBaseClient : ICaldaNorApiBaseClient
 
         if (!String.IsNullOrEmpty(_clientCredentials.AuthenticationApiClientSubscriptionKey))
         {
-            if (_httpClient.DefaultRequestHeaders.Contains("Ocp-Apim-Subscription-Key"))
-                _httpClient.DefaultRequestHeaders.Remove("Ocp-Apim-Subscription-Key");
+            if (_httpClient.DefaultRequestHeaders.Contains(HttpHeaderConstants.SUBSCRIPTION_KEY))
+                _httpClient.DefaultRequestHeaders.Remove(HttpHeaderConstants.SUBSCRIPTION_KEY);
 
-            _httpClient.DefaultRequestHeaders.Add("Ocp-Apim-Subscription-Key", _clientCredentials.AuthenticationApiClientSubscriptionKey);
+            _httpClient.DefaultRequestHeaders.Add(HttpHeaderConstants.SUBSCRIPTION_KEY, _clientCredentials.AuthenticationApiClientSubscriptionKey);
         }
 
         return true;

@@ -1,3 +1,5 @@
+using CaldaNor.Sdk.CaldaNorApiClient.Constants;
+
 namespace CaldaNor.Sdk.CaldaNorApiClient.Models
 {
     public class CaldaNorApiBaseConfiguration
@@ -15,6 +17,6 @@ namespace CaldaNor.Sdk.CaldaNorApiClient.Models
         /// <summary>
         /// The default request timeout in milliseconds
         /// </summary>
-        public int DefaultTimeout { get; set; } = 100_000;
+        public int DefaultTimeout { get; set; } = ApiConstants.DEFAULT_TIMEOUT;
     }
 }

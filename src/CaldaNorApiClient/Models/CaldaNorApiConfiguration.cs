@@ -1,3 +1,5 @@
+using CaldaNor.Sdk.CaldaNorApiClient.Constants;
+
 namespace CaldaNor.Sdk.CaldaNorApiClient.Models
 {
     public class CaldaNorApiConfiguration : CaldaNorApiBaseConfiguration
@@ -10,7 +12,7 @@ namespace CaldaNor.Sdk.CaldaNorApiClient.Models
         /// <summary>
         /// The configure ApiVersion of the API.
         /// </summary>
-        public string ApiVersion { get; set; } = "v1";
+        public string ApiVersion { get; set; } = ApiConstants.DEFAULT_API_VERSION;
 
         /// <summary>
         /// The formatted string value for the Api Host, Api Endpoint and Api Version
@@ -21,8 +23,8 @@ namespace CaldaNor.Sdk.CaldaNorApiClient.Models
         {
             ApiHost = apiHost;
             AuthenticationEndpoint = authenticationEndpoint;
-            ApiVersion = apiVersion ?? "v1";
-            DefaultTimeout = defaultTimeout ?? 100_000;
+            ApiVersion = apiVersion ?? ApiConstants.DEFAULT_API_VERSION;
+            DefaultTimeout = defaultTimeout ?? ApiConstants.DEFAULT_TIMEOUT;
         }
     }
 }

@@ -1,3 +1,5 @@
+using CaldaNor.Sdk.CaldaNorApiClient.Constants;
+
 namespace CaldaNor.Sdk.CaldaNorApiClient.Models
 {
     public class CaldaNorOrderApiConfiguration : CaldaNorApiConfiguration
@@ -5,7 +7,7 @@ namespace CaldaNor.Sdk.CaldaNorApiClient.Models
         /// <summary>
         /// The configure endpoint of the API.
         /// </summary>
-        public override string ApiEndpoint => "order";
+        public override string ApiEndpoint => ApiConstants.ORDER_API;
 
         public CaldaNorOrderApiConfiguration(string apiHost, string authenticationEndpoint, 
             string? apiVersion = null, int? defaultTimeout = null)

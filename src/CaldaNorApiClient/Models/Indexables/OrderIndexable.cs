@@ -11,7 +11,7 @@ namespace CaldaNor.Sdk.CaldaNorApiClient.Models.Indexables
     {
         public virtual string IndexName()
         {
-            return "orders";
+            return Index.Orders;
         }
 
         [Key]
