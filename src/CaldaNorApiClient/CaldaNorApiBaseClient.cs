@@ -156,8 +156,7 @@ public class CaldaNorApiBaseClient : ICaldaNorApiBaseClient
             return false;
         }
 
-        if ((_clientCredentials.AccessToken ?? _tokenManager?.GetToken(_clientCredentials.AuthenticationApiClientId)?.Token) is var token)
-            _authToken = token;
+        _authToken = _clientCredentials.AccessToken ?? _tokenManager?.GetToken(_clientCredentials.AuthenticationApiClientId)?.Token;
             
         if (!_authState)
         {

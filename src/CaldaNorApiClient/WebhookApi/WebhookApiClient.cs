@@ -27,17 +27,15 @@ namespace CaldaNor.Sdk.CaldaNorApiClient.WebhookApi
             {
                 Uri uri = new Uri($"{_apiConfiguration.ApiVersionEndpoint}/webhooks?offset={offset}&limit={limit}&filter={Uri.EscapeDataString(filter ?? string.Empty)}&orderBy={Uri.EscapeDataString(orderBy ?? string.Empty)}");
 
-                var result = await GetJsonFromUriAsync<CollectionDto<WebhookListDto>>(uri);
-
-                return result;
+                return await GetJsonFromUriAsync<CollectionDto<WebhookListDto>>(uri);
             }
-            catch (Exception httpRequestException)
+            catch (Exception ex)
             {
-                HandleException(httpRequestException);
+                HandleException(ex);
 
                 return new ApiResponse<CollectionDto<WebhookListDto>>
                 {
-                    Exception = httpRequestException
+                    Exception = ex
                 };
             }
         }
@@ -48,17 +46,15 @@ namespace CaldaNor.Sdk.CaldaNorApiClient.WebhookApi
             {
                 Uri uri = new Uri($"{_apiConfiguration.ApiVersionEndpoint}/webhook-subscriptions?offset={offset}&limit={limit}&filter={Uri.EscapeDataString(filter ?? string.Empty)}&orderBy={Uri.EscapeDataString(orderBy ?? string.Empty)}");
 
-                var result = await GetJsonFromUriAsync<CollectionDto<WebhookSubscriptionListDto>>(uri);
-
-                return result;
+                return await GetJsonFromUriAsync<CollectionDto<WebhookSubscriptionListDto>>(uri);
             }
-            catch (Exception httpRequestException)
+            catch (Exception ex)
             {
-                HandleException(httpRequestException);
+                HandleException(ex);
 
                 return new ApiResponse<CollectionDto<WebhookSubscriptionListDto>>
                 {
-                    Exception = httpRequestException
+                    Exception = ex
                 };
             }
         }
@@ -69,17 +65,15 @@ namespace CaldaNor.Sdk.CaldaNorApiClient.WebhookApi
             {
                 Uri uri = new Uri($"{_apiConfiguration.ApiVersionEndpoint}/webhook-subscriptions");
 
-                var result = await PostFromUriAsync<WebhookSubscriptionDto>(uri, webhookSubscriptionDto);
-
-                return result;
+                return await PostFromUriAsync<WebhookSubscriptionDto>(uri, webhookSubscriptionDto);
             }
-            catch (Exception httpRequestException)
+            catch (Exception ex)
             {
-                HandleException(httpRequestException);
+                HandleException(ex);
 
                 return new ApiResponse<WebhookSubscriptionDto>
                 {
-                    Exception = httpRequestException
+                    Exception = ex
                 };
             }
         }
@@ -90,17 +84,15 @@ namespace CaldaNor.Sdk.CaldaNorApiClient.WebhookApi
             {
                 Uri uri = new Uri($"{_apiConfiguration.ApiVersionEndpoint}/webhook-subscriptions/{webhookSubscriptionId}");
 
-                var result = await DeleteFromUriAsync<string>(uri);
-
-                return result;
+                return await DeleteFromUriAsync<string>(uri);
             }
-            catch (Exception httpRequestException)
+            catch (Exception ex)
             {
-                HandleException(httpRequestException);
+                HandleException(ex);
 
                 return new ApiResponse<string>
                 {
-                    Exception = httpRequestException
+                    Exception = ex
                 };
             }
         }

@@ -21,9 +21,7 @@ namespace CaldaNor.Sdk.TokenManager.Models
                 expires_in = value;
 
                 //10 minuten aftrekken is om zelf niet te veel risico te nemen, als het exacte tijdstip anders afwijkt. 
-                DateTime date = DateTime.UtcNow;
-                date = date.AddSeconds(expires_in);
-                ExpireDate = date.AddMinutes(-10);
+                ExpireDate = DateTime.UtcNow.AddSeconds(expires_in).AddMinutes(-10);
             }
         }
 
