@@ -27,13 +27,11 @@ namespace CaldaNor.Sdk.CaldaNorApiClient.Extensions
                         uri = new Uri(uri, link.Href.TrimStart('/'));
                     }
 
-                    var res = (QueryHelpers.ParseQuery(uri.Query)??new Dictionary<string,Microsoft.Extensions.Primitives.StringValues>(StringComparer.InvariantCultureIgnoreCase)).ToDictionary(x => x.Key, x => x.Value, StringComparer.InvariantCultureIgnoreCase) ?? new Dictionary<string,Microsoft.Extensions.Primitives.StringValues>(StringComparer.InvariantCultureIgnoreCase);
-                        
-                       
+                    var query = QueryHelpers.ParseQuery(uri.Query).ToDictionary(x => x.Key, x => x.Value, StringComparer.InvariantCultureIgnoreCase);
 
-                    if (res.ContainsKey(key))
+                    if (query.ContainsKey(key))
                     {
-                        value = res[key];
+                        value = query[key];
                     }
                 }
             }
@@ -45,21 +43,21 @@ namespace CaldaNor.Sdk.CaldaNorApiClient.Extensions
             if (!string.IsNullOrWhiteSpace(key))
             {
 
-                var res = (QueryHelpers.ParseQuery(uri.Query) ?? new Dictionary<string, Microsoft.Extensions.Primitives.StringValues>(StringComparer.InvariantCultureIgnoreCase)).ToDictionary(x => x.Key, x => x.Value, StringComparer.InvariantCultureIgnoreCase) ?? new Dictionary<string, Microsoft.Extensions.Primitives.StringValues>(StringComparer.InvariantCultureIgnoreCase);
+                var query = QueryHelpers.ParseQuery(uri.Query).ToDictionary(x => x.Key, x => x.Value, StringComparer.InvariantCultureIgnoreCase);
 
-                if (value == null && res.ContainsKey(key))
+                if (value == null && query.ContainsKey(key))
                 {
-                    res.Remove(key);
+                    query.Remove(key);
                 }
                 else
                 {
-                    res[key] = value;
+                    query[key] = value;
                 }
 
-                var builder = new Microsoft.AspNetCore.Http.Extensions.QueryBuilder(res.SelectMany(col => col.Value, (col, val) => new KeyValuePair<string, string>(col.Key, val)).ToList());
-                var builder2= new UriBuilder(uri.ToString());
-                builder2.Query= builder.ToString();
-                uri=new Uri(builder2.ToString());
+                var queryBuilder = new Microsoft.AspNetCore.Http.Extensions.QueryBuilder(query.SelectMany(col => col.Value, (col, val) => new KeyValuePair<string, string>(col.Key, val)).ToList());
+                var uriBuilder = new UriBuilder(uri.ToString());
+                uriBuilder.Query = queryBuilder.ToString();
+                uri = new Uri(uriBuilder.ToString());
             }
             return uri;
         }
