@@ -11,11 +11,11 @@ namespace CaldaNor.Sdk.TokenManager
     /// </summary>
     public class TokenManager
     {        
-        private readonly ConcurrentDictionary<string, Token> _concurrentDictionary;
+        private readonly ConcurrentDictionary<string, Token> _tokens;
         
         public TokenManager()
         {
-            _concurrentDictionary = new ConcurrentDictionary<string, Token>();
+            _tokens = new ConcurrentDictionary<string, Token>();
         }
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace CaldaNor.Sdk.TokenManager
 
             if (result.Success)
             {
-                result.Token = _concurrentDictionary.AddOrUpdate(clientId, token, (k, v) => token);
+                result.Token = _tokens.AddOrUpdate(clientId, token, (k, v) => token);
             }
 
             return result;
@@ -62,7 +62,7 @@ namespace CaldaNor.Sdk.TokenManager
         public TokenOperationResultDto GetToken(string clientId)
         {
             var result = new TokenOperationResultDto();
-            result.Success = _concurrentDictionary.TryGetValue(clientId, out var token);
+            result.Success = _tokens.TryGetValue(clientId, out var token);
 
             if (result.Success)
                 result.Token = token;

@@ -25,25 +25,25 @@ namespace CaldaNor.Sdk.CaldaNorApiClient.EmailAdapterApi
             try
             {
                 string address = $"{this.ApiConfiguration.ApiVersionEndpoint}/email";
-                Dictionary<string, string> queryParmData = new Dictionary<string, string>();
+                Dictionary<string, string> queryParameters = new Dictionary<string, string>();
                 if (offset != null)
                 {
-                    queryParmData.Add("offset", offset.ToString());
+                    queryParameters.Add("offset", offset.ToString());
                 }
                 if (limit != null)
                 {
-                    queryParmData.Add("limit", limit.ToString());
+                    queryParameters.Add("limit", limit.ToString());
                 }
                 if (!String.IsNullOrEmpty(filter))
                 {
-                    queryParmData.Add("filter", filter);
+                    queryParameters.Add("filter", filter);
                 }
                 if (!String.IsNullOrEmpty(orderBy))
                 {
-                    queryParmData.Add("orderBy", orderBy);
+                    queryParameters.Add("orderBy", orderBy);
                 }
 
-                Uri uri = new Uri(QueryHelpers.AddQueryString(address, queryParmData));
+                Uri uri = new Uri(QueryHelpers.AddQueryString(address, queryParameters));
 
                 
                

@@ -35,7 +35,7 @@ namespace CaldaNor.Sdk.CaldaNorApiClient.OrderApi
         /// </summary>
         public async Task<ApiResponse<OrderDto>> PostOrderAsync(PostOrderDto requestOrder)
         {
-            ApiResponse < OrderDto > result;
+            ApiResponse<OrderDto> result;
             try
             {
                 var uri = new Uri(ApiConfiguration.ApiVersionEndpoint + "/orders");
@@ -59,7 +59,7 @@ namespace CaldaNor.Sdk.CaldaNorApiClient.OrderApi
         /// </summary>
         public async Task<ApiResponse<OrderStatusTransitionDto>> PostOrderStatusTransitionAsync(Guid orderId, PostOrderStatusTransitionDto requestOrderStatusTransitionDto)
         {
-            ApiResponse < OrderStatusTransitionDto > result;
+            ApiResponse<OrderStatusTransitionDto> result;
             try
             {
                 var uri = new Uri($"{ApiConfiguration.ApiVersionEndpoint}/orders/{orderId}/status-transitions");
@@ -106,7 +106,7 @@ namespace CaldaNor.Sdk.CaldaNorApiClient.OrderApi
         /// </summary>
         public async Task<ApiResponse<OrderDto>> GetOrderByIdAsync(Guid orderId)
         {
-            ApiResponse < OrderDto > result;
+            ApiResponse<OrderDto> result;
             try
             {
                 var uri = new Uri($"{ApiConfiguration.ApiVersionEndpoint}/orders/{orderId}");
@@ -129,7 +129,7 @@ namespace CaldaNor.Sdk.CaldaNorApiClient.OrderApi
         /// </summary>
         public async Task<ApiResponse<CollectionDto<OrderStatusTransitionListDto>>> GetOrderStatusTransitionsAsync(int? offset = null, int? limit = null, string? filter = null, string? orderBy = null)
         {
-            ApiResponse < CollectionDto<OrderStatusTransitionListDto>> result;
+            ApiResponse<CollectionDto<OrderStatusTransitionListDto>> result;
             try
             {
                 string url = ApiConfiguration.ApiVersionEndpoint + "/order-status-transitions";

@@ -74,14 +74,14 @@ namespace CaldaNor.Sdk.CaldaNorApiClient.ProviderApi
                 {
                     response = await GetJsonFromUriAsync<CourseDto>(uri);
 
-                    var startMomentsWithExactStartGuarnteedAndStartDate =
+                    var startMoments =
                         response?.Response?.LearningMethod?.Planning?.StartMoments;
 
-                    if (startMomentsWithExactStartGuarnteedAndStartDate != null &&
-                        startMomentsWithExactStartGuarnteedAndStartDate.Any())
+                    if (startMoments != null &&
+                        startMoments.Any())
                     {
                         response!.Response!.LearningMethod!.Planning!.StartMoments
-                            = startMomentsWithExactStartGuarnteedAndStartDate
+                            = startMoments
                                 .Where(x => x.StartGuaranteed == true).ToList();
                     }
                 }
@@ -536,7 +536,7 @@ namespace CaldaNor.Sdk.CaldaNorApiClient.ProviderApi
 
         #endregion
 
-        #region TheFutureSection
+        #region Courses
 
         /// <summary>
         /// Create a course.

@@ -1,12 +1,13 @@
 using CaldaNor.Sdk.Collections;
 using CaldaNor.Sdk.CaldaNorApiClient.Models;
+using CaldaNor.Sdk.WebhookApi.v1.Webhooks;
 using CaldaNor.Sdk.WebhookApi.v1.WebhookSubscriptions;
 
 namespace CaldaNor.Sdk.CaldaNorApiClient.WebhookApi;
 
 public interface IWebhookApiClient : ICaldaNorApiBaseClient
 {
-    Task<ApiResponse<CollectionDto<global::CaldaNor.Sdk.WebhookApi.v1.Webhooks.WebhookListDto>>> GetWebhookListAsync(
+    Task<ApiResponse<CollectionDto<WebhookListDto>>> GetWebhookListAsync(
         int? offset,
         int? limit,
         string filter,
