@@ -46,7 +46,8 @@ public class CaldaNorApiBaseClient : ICaldaNorApiBaseClient
 
     public async Task<ApiResponse<T>> GetJsonFromUriAsync<T>(Uri uri)
     {
-        await SetupClientCredentials();
+        if (!await SetupClientCredentials())
+            return Unauthenticated<T>(uri);
 
         var request = new HttpRequestMessage()
         {
@@ -61,7 +62,8 @@ public class CaldaNorApiBaseClient : ICaldaNorApiBaseClient
 
     public async Task<ApiResponse<T>> PostFromUriAsync<T>(Uri uri, object input)
     {
-        await SetupClientCredentials();
+        if (!await SetupClientCredentials())
+            return Unauthenticated<T>(uri);
 
         var request = new HttpRequestMessage()
         {
@@ -87,7 +89,8 @@ public class CaldaNorApiBaseClient : ICaldaNorApiBaseClient
             }
         });
 
-        await SetupClientCredentials();
+        if (!await SetupClientCredentials())
+            return Unauthenticated<T>(uri);
         
         var request = new HttpRequestMessage()
         {
@@ -103,7 +106,8 @@ public class CaldaNorApiBaseClient : ICaldaNorApiBaseClient
 
     public async Task<ApiResponse<T>> PutFromUriAsync<T>(Uri uri, object input)
     {
-        await SetupClientCredentials();
+        if (!await SetupClientCredentials())
+            return Unauthenticated<T>(uri);
 
         var request = new HttpRequestMessage()
         {
@@ -119,7 +123,8 @@ public class CaldaNorApiBaseClient : ICaldaNorApiBaseClient
 
     public async Task<ApiResponse<T>> DeleteFromUriAsync<T>(Uri uri)
     {
-        await SetupClientCredentials();
+        if (!await SetupClientCredentials())
+            return Unauthenticated<T>(uri);
 
         var request = new HttpRequestMessage()
         {
@@ -192,6 +197,16 @@ public class CaldaNorApiBaseClient : ICaldaNorApiBaseClient
         return token;
     }
 
+    /// <summary>
+    /// The answer to a request that is not sent, because SetupClientCredentials got no valid auth token
+    /// </summary>
+    private static ApiResponse<T> Unauthenticated<T>(Uri uri) => new ApiResponse<T>
+    {
+        StatusCode = HttpStatusCode.Unauthorized,
+        Url = uri.ToString(),
+        Message = $"Request to {uri} was not sent: no valid auth token for the client credentials."
+    };
+
     private async Task<ApiResponse<T>> GetResult<T>(Uri uri, Task<HttpResponseMessage> responseTask)
     {
         try
@@ -231,7 +246,7 @@ public class CaldaNorApiBaseClient : ICaldaNorApiBaseClient
         }
         catch (Exception ex)
         {
-            _logger.LogError(ex.Message, ex);
+            _logger.LogError(ex, ex.Message);
 
             var result = new ApiResponse<T>
             {
@@ -242,7 +257,7 @@ public class CaldaNorApiBaseClient : ICaldaNorApiBaseClient
             if (ex.InnerException is TimeoutException)
             {
                 var exTimeoutMsg = $"Request to {uri} Timeout > {_configuration.DefaultTimeout}ms";
-                _logger.LogError(exTimeoutMsg, ex);
+                _logger.LogError(ex, exTimeoutMsg);
                 result.StatusCode = HttpStatusCode.GatewayTimeout;
                 result.Message = exTimeoutMsg;
             }
@@ -266,8 +281,8 @@ public class CaldaNorApiBaseClient : ICaldaNorApiBaseClient
     protected void HandleException(Exception ex)
     {
         if (ex.InnerException is TimeoutException)
-            _logger.LogError($"Timeout exception occured in: {GetType().Name}.", ex);
+            _logger.LogError(ex, $"Timeout exception occured in: {GetType().Name}.");
         else
-            _logger.LogError($"An unhandled exception occured in: {GetType().Name}.", ex);
+            _logger.LogError(ex, $"An unhandled exception occured in: {GetType().Name}.");
     }
 }

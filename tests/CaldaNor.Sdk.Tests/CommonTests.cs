@@ -11,6 +11,7 @@ using CaldaNor.Sdk.CaldaNorApiClient.WebhookApi;
 using CaldaNor.Sdk.Collections;
 using CaldaNor.Sdk.TokenManager.Models;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging.Testing;
 using Newtonsoft.Json.Linq;
 
 namespace CaldaNor.Sdk.Tests;
@@ -107,12 +108,19 @@ public class CommonTests : IClassFixture<StandIn>
 
         Assert.Equal(HttpStatusCode.Unauthorized, answer.StatusCode);
         Assert.Null(answer.Exception);
+
+        // Credentials that get no token are not answered with the token of the credentials set before them.
+        var client = _standIn.Client<IAccountApiClient>();
+        Assert.Equal(HttpStatusCode.OK, (await client.GetAccountsAsync()).StatusCode);
+        client.SetClientCredentials(new CaldaNorClientCredentials { AuthenticationApiClientId = "another-client", AuthenticationApiClientSecret = "wrong" });
+        Assert.Equal(HttpStatusCode.Unauthorized, (await client.GetAccountsAsync()).StatusCode);
     }
 
     [Fact]
     public async Task X3_a_failed_answer_gives_its_status_and_message_and_an_exception_is_returned()
     {
-        var client = _standIn.Client<IAccountApiClient>();
+        var logs = new FakeLogCollector();
+        var client = _standIn.Client<IAccountApiClient>(_standIn.Register(loggerProvider: new FakeLoggerProvider(logs)));
         var unknown = Guid.NewGuid();
 
         var notFound = await client.GetAccountAsync(unknown);
@@ -122,6 +130,7 @@ public class CommonTests : IClassFixture<StandIn>
         // A bare array where a collection document is expected cannot be read.
         var unreadable = await client.GetJsonFromUriAsync<CollectionDto<JObject>>(new Uri($"{StandIn.Host}/order/v1/enumerations/OrderStatus"));
         Assert.IsAssignableFrom<Newtonsoft.Json.JsonException>(unreadable.Exception);
+        Assert.Same(unreadable.Exception, logs.LatestRecord.Exception);
     }
 
     [Fact]

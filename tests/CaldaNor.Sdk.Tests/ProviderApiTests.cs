@@ -79,6 +79,7 @@ public class ProviderApiTests : IClassFixture<StandIn>
 
         Assert.Equal(new[] { "course 1", "course 2", "course 3", "course 4", "course 5" }, fivePagedByTwo.Response.Items.Select(c => c.Name));
         Assert.Equal(new[] { "course 1", "course 2" }, firstPageOnly.Response.Items.Select(c => c.Name));
+        Assert.Empty((await client.GetCoursesAsync(5, $"shortName eq 'none {tag}'", "name")).Response.Items);
     }
 
     [Fact]
@@ -160,6 +161,7 @@ public class ProviderApiTests : IClassFixture<StandIn>
         var segments = await client.GetSegmentsAsync(3, 1, $"description eq '{tag}'", "name");
 
         Assert.Equal(new[] { "segment 2", "segment 3", "segment 4" }, segments.Response.Items.Select(s => s.Name));
+        Assert.Empty((await client.GetSegmentsAsync(3, 1, $"description eq 'none {tag}'", "name")).Response.Items);
     }
 
     [Fact]

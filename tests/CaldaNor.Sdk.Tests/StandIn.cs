@@ -3,6 +3,7 @@ using CaldaNor.Sdk.CaldaNorApiClient.Models;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Logging;
 
 namespace CaldaNor.Sdk.Tests;
 
@@ -23,11 +24,13 @@ public sealed class StandIn : WebApplicationFactory<Program>
 
     /// <summary>
     /// A service provider with the TokenManager and all seven clients; <paramref name="handler"/>, when given,
-    /// stands between the clients and the stand-in.
+    /// stands between the clients and the stand-in; <paramref name="loggerProvider"/>, when given, gets their logs.
     /// </summary>
-    public ServiceProvider Register(int? defaultTimeout = null, Func<DelegatingHandler> handler = null)
+    public ServiceProvider Register(int? defaultTimeout = null, Func<DelegatingHandler> handler = null, ILoggerProvider loggerProvider = null)
     {
         var services = new ServiceCollection().AddTokenManager();
+        if (loggerProvider != null)
+            services.AddLogging(builder => builder.AddProvider(loggerProvider));
         services.ConfigureHttpClientDefaults(builder =>
         {
             builder.ConfigurePrimaryHttpMessageHandler(() => Server.CreateHandler());

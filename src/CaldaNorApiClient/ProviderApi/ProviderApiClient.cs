@@ -167,15 +167,14 @@ namespace CaldaNor.Sdk.CaldaNorApiClient.ProviderApi
                     }
                 }
 
-                if (items.Any())
-                    result = new ApiResponse<CollectionDto<CourseListDto>>
+                result = new ApiResponse<CollectionDto<CourseListDto>>
+                {
+                    StatusCode = HttpStatusCode.OK,
+                    Response = new CollectionDto<CourseListDto>
                     {
-                        StatusCode = HttpStatusCode.OK,
-                        Response = new CollectionDto<CourseListDto>
-                        {
-                            Items = items.GetRange(0, (maxItemCount != null && items.Count > maxItemCount) ? (int)maxItemCount : items.Count)
-                        }
-                    };
+                        Items = items.GetRange(0, (maxItemCount != null && items.Count > maxItemCount) ? (int)maxItemCount : items.Count)
+                    }
+                };
             }
             catch (Exception ex)
             {
@@ -512,15 +511,14 @@ namespace CaldaNor.Sdk.CaldaNorApiClient.ProviderApi
                     }
                 }
 
-                if (items.Any())
-                    result = new ApiResponse<CollectionDto<SegmentListDto>>
+                result = new ApiResponse<CollectionDto<SegmentListDto>>
+                {
+                    StatusCode = HttpStatusCode.OK,
+                    Response = new CollectionDto<SegmentListDto>
                     {
-                        StatusCode = HttpStatusCode.OK,
-                        Response = new CollectionDto<SegmentListDto>
-                        {
-                            Items = items.GetRange(0, (limit != null && items.Count > limit) ? (int)limit : items.Count)
-                        }
-                    };
+                        Items = items.GetRange(0, (limit != null && items.Count > limit) ? (int)limit : items.Count)
+                    }
+                };
             }
             catch (Exception ex)
             {
